@@ -2,7 +2,7 @@ using Tiles.Resources;
 using Tiles;
 using System.IO.IsolatedStorage;
 
-namespace Tiles
+namespace Settings
 {
    
     public class Settings

@@ -1,0 +1,12 @@
+namespace Tiles
+{
+    public enum TileType
+    {
+        AirplaneMode,
+        WiFi,
+        Bluetooth,
+        Cellular,
+        Location,
+        Maps
+    }
+}
