@@ -57,9 +57,19 @@ namespace Tiles.Tests
         }
 
         [Fact]
-        public void UnknownTileTypeIsRejected()
+        public void TaskNamesTurnIntoTileTypes()
         {
+            Assert.Equal(TileType.Location, TileTitles.GetTileType("Location"));
             Assert.Throws<ArgumentException>(() => TileTitles.GetTileType("Torch"));
+        }
+
+        [Fact]
+        public void DontShowAgainIsStored()
+        {
+            Settings.Settings.ShowTip = false;
+
+            Assert.False(Settings.Settings.ShowTip);
+            Assert.Equal(false, IsolatedStorageSettings.ApplicationSettings["Tip"]);
         }
     }
 }
