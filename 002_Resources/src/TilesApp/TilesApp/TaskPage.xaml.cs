@@ -42,6 +42,7 @@ namespace Tiles
             else if (e.NavigationMode == NavigationMode.Back)
             {
                 // Back from the phone's page: to the main page, which the app has not opened yet when started from a pinned tile.
+                // TilesPage removes this page's back entry when it opens, so Back there leaves the app.
                 if (this.NavigationService.CanGoBack)
                     this.NavigationService.GoBack();
                 else
