@@ -63,12 +63,10 @@ namespace Settings
 				}
 			}
 
-			var q = NavigationContext.QueryString["tile"];
-			_type = TileTitles.GetTileType(q);
+			_type = TileTitles.GetTileType(NavigationContext.QueryString["tile"]);
 			TitleTextBox.Text = TileTitles.GetTitle(_type);
 
-			var p = NavigationContext.QueryString["page"];
-			PageTitle.Text = p;
+			PageTitle.Text = NavigationContext.QueryString["page"];
 
 			ResetButton.IsEnabled = TitleTextBox.Text != TileTitles.GetDefaultTitle(_type);
 
