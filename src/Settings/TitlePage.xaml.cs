@@ -33,12 +33,12 @@ namespace Settings
 			_save = new ApplicationBarIconButton(new Uri("/Images/appbar.save.png", UriKind.Relative));
 			_save.Text = AppResources.Save;
 			_save.IsEnabled = false;
-			_save.Click += ApplicationBarIconButton_Click;
+			_save.Click += SaveButton_Click;
 
 			_cancel = new ApplicationBarIconButton(new Uri("/Images/appbar.cancel.png", UriKind.Relative));
 			_cancel.Text = AppResources.Cancel;
 			_cancel.IsEnabled = true;
-			_cancel.Click += ApplicationBarIconButton_Click_1;
+			_cancel.Click += CancelButton_Click;
 
 			ApplicationBar.Buttons.Add(_save);
 			ApplicationBar.Buttons.Add(_cancel);
@@ -89,13 +89,13 @@ namespace Settings
 			base.OnNavigatingFrom(e);
 		}
 
-		private void ApplicationBarIconButton_Click(object sender, EventArgs e)
+		private void SaveButton_Click(object sender, EventArgs e)
 		{
 			TileTitles.SetTitle(_type, TitleTextBox.Text);
 			NavigationService.GoBack();
 		}
 
-		private void ApplicationBarIconButton_Click_1(object sender, EventArgs e)
+		private void CancelButton_Click(object sender, EventArgs e)
 		{
 			NavigationService.GoBack();
 		}
